@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Word2000
+{
+	[Guid("00020970-0000-0000-C000-000000000046")]
+	[ComImport]
+	public interface Application
+	{
+	}
+}
